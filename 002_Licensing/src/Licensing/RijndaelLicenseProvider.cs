@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
 using System.Text;
 
 namespace Licensing
@@ -106,5 +108,60 @@ namespace Licensing
 		private static bool CachedValueIReady;
 		private static string CachedValueJ;
 		private static bool CachedValueJReady;
+
+		/// <summary>
+		/// The module handle of GetModuleFileName; one native handle, so it marshals as one.
+		/// </summary>
+		internal struct ModuleHandle
+		{
+			internal IntPtr Handle;
+		}
+
+		internal delegate void ActivateCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+
+		/// <summary>
+		/// Makes an RSA public key from its XML text.
+		/// </summary>
+		internal static object uy(string xml)
+		{
+			RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
+			rsa.FromXmlString(xml);
+			return rsa;
+		}
+
+		/// <summary>
+		/// Verifies the signature of the data with the key that uy made.
+		/// </summary>
+		internal static bool uz(object key, byte[] data, byte[] signature) => ((RSACryptoServiceProvider)key).VerifyData(data, new SHA1CryptoServiceProvider(), signature);
+
+		/// <summary>
+		/// Reads the licence key file that LicenseHelper.SetLicenseKey was given. A file that cannot
+		/// be read or decrypted, or whose end date is past, is refused.
+		/// </summary>
+		public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
+		{
+			LicenseData data = new LicenseData();
+			bool read;
+			try
+			{
+				read = data.TryReadLicense(File.ReadAllText(Startup.LicenseHelper.LicenseFile), KeyBytes, IvBytes);
+			}
+			catch
+			{
+				read = false;
+			}
+			if (read && IsOnOrAfter(data.EndDate, DateTime.Today))
+			{
+				f.LicenseTarget license = new f.LicenseTarget();
+				SetNameText(license, data.OwnerName);
+				SetKeyText(license, data.SerialNumber.ToString());
+				SetExpiryDate(license, data.EndDate);
+				SetIsRegistered(license, true);
+				return license;
+			}
+			if (allowExceptions)
+				throw new LicenseException(type, instance);
+			return null;
+		}
 	}
 }

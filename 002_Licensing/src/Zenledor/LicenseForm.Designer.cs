@@ -1,6 +1,6 @@
 namespace Zenledor
 {
-	public class LicenseForm : System.Windows.Forms.Form
+	public partial class LicenseForm : System.Windows.Forms.Form
 	{
 		public Zenledor.MainForm fMain { get; set; }
 		public Zenledor.AboutBoxForm fAboutBox { get; set; }

@@ -1,0 +1,9 @@
+namespace Ralnorix.SpyWorks
+{
+    /// <summary>
+    /// Event data of ShellHookEventHandler.
+    /// </summary>
+    public class ShellHookEventArgs : System.EventArgs
+    {
+    }
+}

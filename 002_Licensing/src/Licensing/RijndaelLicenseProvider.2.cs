@@ -1,8 +1,0 @@
-using System.ComponentModel;
-
-namespace Licensing
-{
-    internal partial class RijndaelLicenseProvider : LicenseProvider
-    {
-    }
-}

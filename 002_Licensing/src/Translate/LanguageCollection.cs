@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+
+namespace Translate
+{
+	public class LanguageCollection : Collection<Language>
+	{
+	}
+}

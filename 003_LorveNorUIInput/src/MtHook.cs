@@ -1,0 +1,9 @@
+namespace LorveNor.UI.Input
+{
+    /// <summary>
+    /// MtHook, the hook that raises MtRawEventHandler
+    /// </summary>
+    public class MtHook
+    {
+    }
+}
