@@ -160,7 +160,7 @@ namespace Licensing
 				return license;
 			}
 			if (allowExceptions)
-				throw new LicenseException(type, instance);
+				throw new LicenseException(type);
 			return null;
 		}
 	}
