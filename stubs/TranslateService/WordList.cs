@@ -50,7 +50,7 @@ namespace TranslateService
             int to = Array.IndexOf(languages, target);
             string translation = string.Join(" ", words.Select(word => Translate(word, from, to)));
             object dictionary = null;
-            string[] row = words.Length == 1 && to >= 0 ? Find(words[0].Trim(Punctuation(words[0])), from) : null;
+            string[] row = words.Length == 1 && to >= 0 ? Find(Bare(words[0]), from) : null;
             if (row != null)
                 dictionary = new object[] { new object[] { row[0], row[to + 1].Split('/') } };
             return JsonConvert.SerializeObject(new object[] { new object[] { new object[] { translation, phrase } }, dictionary, detected });
@@ -65,7 +65,7 @@ namespace TranslateService
             int bestCount = 0;
             for (int language = 0; language < languages.Length; language++)
             {
-                int count = words.Count(word => Find(word.Trim(Punctuation(word)), language) != null);
+                int count = words.Count(word => Find(Bare(word), language) != null);
                 if (count > bestCount)
                 {
                     best = languages[language];
@@ -81,7 +81,7 @@ namespace TranslateService
         /// </summary>
         private static string Translate(string token, int from, int to)
         {
-            string word = token.Trim(Punctuation(token));
+            string word = Bare(token);
             string[] row = to >= 0 ? Find(word, from) : null;
             if (row == null) return token;
             string translated = row[to + 1].Split('/')[0];
@@ -96,6 +96,7 @@ namespace TranslateService
             return rows.FirstOrDefault(row => row[language + 1].Split('/').Any(entry => string.Equals(entry, word, StringComparison.OrdinalIgnoreCase)));
         }
 
-        private static char[] Punctuation(string token) => token.Where(char.IsPunctuation).Distinct().ToArray();
+        /// <summary>The token without the punctuation at its ends.</summary>
+        private static string Bare(string token) => token.Trim(token.Where(char.IsPunctuation).ToArray());
     }
 }
