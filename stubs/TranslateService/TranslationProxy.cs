@@ -1,10 +1,11 @@
 // Stand-in for the online translation service that GoogleTranslator posts to, which can't be had
 // here. It is an HTTP proxy on 127.0.0.1: a CONNECT to port 443 is answered with TLS under a
 // self-signed certificate made at start with openssl, and each POST to /translate_a/single inside is
-// answered from the small word list in WordList.cs.
+// answered from the small word list in WordList.cs, compressed with gzip when the request asks for it.
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -118,10 +119,12 @@ namespace TranslateService
             string[] lines = head.Split(new[] { "\r\n" }, StringSplitOptions.None);
             string[] requestLine = lines[0].Split(' ');
             int length = 0;
+            bool gzip = false;
             foreach (string line in lines)
             {
                 if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(line.Substring(15).Trim());
                 if (line.StartsWith("Expect:", StringComparison.OrdinalIgnoreCase)) Write(stream, "HTTP/1.1 100 Continue\r\n\r\n");
+                if (line.StartsWith("Accept-Encoding:", StringComparison.OrdinalIgnoreCase)) gzip = line.IndexOf("gzip", StringComparison.OrdinalIgnoreCase) > 0;
             }
             byte[] body = new byte[length];
             for (int read = 0; read < length;)
@@ -139,7 +142,14 @@ namespace TranslateService
             var query = HttpUtility.ParseQueryString(target.Length > 1 ? target[1] : "");
             string phrase = HttpUtility.ParseQueryString(Encoding.UTF8.GetString(body))["q"] ?? "";
             byte[] answer = Encoding.UTF8.GetBytes(WordList.Answer(phrase, query["sl"], query["tl"]));
-            Write(stream, "HTTP/1.1 200 OK\r\nContent-Type: application/json; charset=UTF-8\r\nContent-Length: " + answer.Length + "\r\n\r\n");
+            if (gzip)
+            {
+                // The answer is compressed when the request asks for gzip, as the service does.
+                MemoryStream compressed = new MemoryStream();
+                using (GZipStream zip = new GZipStream(compressed, CompressionMode.Compress)) zip.Write(answer, 0, answer.Length);
+                answer = compressed.ToArray();
+            }
+            Write(stream, "HTTP/1.1 200 OK\r\nContent-Type: application/json; charset=UTF-8\r\n" + (gzip ? "Content-Encoding: gzip\r\n" : "") + "Content-Length: " + answer.Length + "\r\n\r\n");
             stream.Write(answer, 0, answer.Length);
             return true;
         }

@@ -2,6 +2,7 @@
 // translates it word by word from a small built-in word list of English, Spanish, French and German.
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 
 namespace TranslateService
@@ -11,8 +12,9 @@ namespace TranslateService
         private static readonly string[] languages = { "en", "es", "fr", "de" };
 
         /// <summary>
-        /// Each row: the part of speech, then the words of each language in the order of languages;
-        /// alternatives are split by '/', and the first one is the translation.
+        /// Each row: the part of speech ("" where the dictionary names none), then the words of each
+        /// language in the order of languages; alternatives are split by '/', and the first one is the
+        /// translation.
         /// </summary>
         private static readonly string[][] rows =
         {
@@ -35,12 +37,13 @@ namespace TranslateService
             new[] { "verb", "drinks", "bebe", "boit", "trinkt" },
             new[] { "conjunction", "and", "y", "et", "und" },
             new[] { "pronoun", "I", "yo", "je", "ich" },
-            new[] { "interjection", "hello", "hola", "bonjour/salut", "hallo" },
+            new[] { "", "hello", "hola", "bonjour/salut", "hallo" },
         };
 
         /// <summary>
-        /// The service's answer: [[[translation, phrase]], dictionary block or null, detected code].
+        /// The service's answer: [[[translation, phrase]], dictionary block or nothing, detected code].
         /// The source is detected when it is "auto"; a single known word adds its dictionary block.
+        /// Missing values are left out, as in the service's sparse arrays ("[,", ",,").
         /// </summary>
         internal static string Answer(string phrase, string source, string target)
         {
@@ -52,8 +55,9 @@ namespace TranslateService
             object dictionary = null;
             string[] row = words.Length == 1 && to >= 0 ? Find(Bare(words[0]), from) : null;
             if (row != null)
-                dictionary = new object[] { new object[] { row[0], row[to + 1].Split('/') } };
-            return JsonConvert.SerializeObject(new object[] { new object[] { new object[] { translation, phrase } }, dictionary, detected });
+                dictionary = new object[] { new object[] { row[0].Length > 0 ? row[0] : null, row[to + 1].Split('/') } };
+            string answer = JsonConvert.SerializeObject(new object[] { new object[] { new object[] { translation, phrase } }, dictionary, detected });
+            return Regex.Replace(answer, "(?<=[\\[,])null(?=[,\\]])", "");
         }
 
         /// <summary>

@@ -65,6 +65,11 @@ namespace Zenledor.Tests
             string newLine = Environment.NewLine;
             Assert.Equal("casa" + newLine + newLine + "noun:" + newLine + "casa, hogar", result);
             Assert.Equal(Language.English, from);
+            // An entry with no part of speech comes as a gap right after its opening bracket.
+            from = Language.Autodetect;
+            to = Language.English;
+            new GoogleTranslator().Translate("hola", ref from, ref to, Language.Spanish, ref result, "en", setting);
+            Assert.Equal("hello" + newLine + newLine + ":" + newLine + "hello", result);
         }
     }
 }

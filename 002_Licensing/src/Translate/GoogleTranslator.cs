@@ -20,7 +20,8 @@ namespace Translate
 			string url = "https://translate.google.com/translate_a/single?client=at&hl=" + localeCode + "&dt=t&dt=bd&sl=" + GoogleUtils.ConvertLanguage(languageFrom) + "&tl=" + GoogleUtils.ConvertLanguage(languageTo);
 			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
 			httpWebRequest.UserAgent = "Mozilla/5.0 (Macintosh; Intel Mac OS X 10_6_7) AppleWebKit/534.30 (KHTML, like Gecko) Chrome/12.0.742.112 Safari/534.30";
-			httpWebRequest.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip, deflate, br");
+			httpWebRequest.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip, deflate");
+			httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 			httpWebRequest.Method = "POST";
 			httpWebRequest.Proxy = networkSetting.Proxy;
 			httpWebRequest.Timeout = networkSetting.Timeout;
@@ -51,7 +52,8 @@ namespace Translate
 			url = "https://translate.google.com/translate_a/single?client=at&hl=&dt=t&dt=bd&sl=" + GoogleUtils.ConvertLanguage(languageFrom) + "&tl=" + GoogleUtils.ConvertLanguage(languageReplace);
 			httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
 			httpWebRequest.UserAgent = "Mozilla/5.0 (Macintosh; Intel Mac OS X 10_7_2) AppleWebKit/535.6 (KHTML, like Gecko) Chrome/16.0.897.0 Safari/535.6";
-			httpWebRequest.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip, deflate, br");
+			httpWebRequest.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip, deflate");
+			httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 			httpWebRequest.Method = "POST";
 			httpWebRequest.Proxy = networkSetting.Proxy;
 			httpWebRequest.Timeout = networkSetting.Timeout;
@@ -76,9 +78,9 @@ namespace Translate
 		{
 			string translation = "";
 			// The service can return sparse arrays such as "[,", which are not valid JSON.
-			// Rewriting them to "[[]" turns each gap into an empty array, so the reader can parse
+			// Rewriting them to "[[]," turns each gap into an empty array, so the reader can parse
 			// the response. Only a gap right after an opening bracket is handled this way.
-			jsonRes = jsonRes.Replace("[,", "[[]");
+			jsonRes = jsonRes.Replace("[,", "[[],");
 			using JsonTextReader jsonTextReader = new JsonTextReader(new StringReader(jsonRes));
 			jsonTextReader.Read();
 			// If the response does not start with a nested array, an empty translation is returned
