@@ -31,7 +31,11 @@ namespace Translate
 			Stream requestStream = httpWebRequest.GetRequestStream();
 			requestStream.Write(bytes, 0, bytes.Length);
 			requestStream.Close();
-			string response = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+			string response;
+			using (StreamReader reader = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()))
+			{
+				response = reader.ReadToEnd();
+			}
 			string detected = "";
 			response = ParseResponse(response, ref detected);
 			// The detected code is used only when the caller asked for detection. An explicit
@@ -63,7 +67,10 @@ namespace Translate
 			requestStream = httpWebRequest.GetRequestStream();
 			requestStream.Write(bytes, 0, bytes.Length);
 			requestStream.Close();
-			response = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()).ReadToEnd();
+			using (StreamReader reader = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()))
+			{
+				response = reader.ReadToEnd();
+			}
 			detected = "";
 			response = ParseResponse(response, ref detected);
 			// The phrase turned out to be in the old target language, so the ref arguments are
