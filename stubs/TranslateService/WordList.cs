@@ -57,7 +57,8 @@ namespace TranslateService
             if (row != null)
                 dictionary = new object[] { new object[] { row[0].Length > 0 ? row[0] : null, row[to + 1].Split('/') } };
             string answer = JsonConvert.SerializeObject(new object[] { new object[] { new object[] { translation, phrase } }, dictionary, detected });
-            return Regex.Replace(answer, "(?<=[\\[,])null(?=[,\\]])", "");
+            // Strings are matched first and kept, so a phrase that holds ",null," stays as it is.
+            return Regex.Replace(answer, "\"(?:[^\"\\\\]|\\\\.)*\"|(?<=[\\[,])null(?=[,\\]])", match => match.Value[0] == '"' ? match.Value : "");
         }
 
         /// <summary>
