@@ -1,6 +1,3 @@
-using System.Security.Permissions;
-using System.Runtime.InteropServices;
-
 namespace Ralnorix.SpyWorks
 {
     //************************************************

@@ -27,12 +27,12 @@ namespace Translate
 			httpWebRequest.Timeout = networkSetting.Timeout;
 			string postData = string.Format("q={0}", HttpUtility.UrlEncode(phrase));
 			byte[] bytes = Encoding.UTF8.GetBytes(postData);
-			httpWebRequest.ContentLength = (long)bytes.Length;
+			httpWebRequest.ContentLength = bytes.Length;
 			Stream requestStream = httpWebRequest.GetRequestStream();
 			requestStream.Write(bytes, 0, bytes.Length);
 			requestStream.Close();
 			string response;
-			using (StreamReader reader = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()))
+			using (StreamReader reader = new StreamReader(httpWebRequest.GetResponse().GetResponseStream()))
 			{
 				response = reader.ReadToEnd();
 			}
@@ -47,7 +47,7 @@ namespace Translate
 			// The phrase was already in the target language, so it is translated again into
 			// languageReplace. If no language code was parsed, detected is "" and the first result
 			// is returned.
-			if (!(detected == GoogleUtils.ConvertLanguage(languageTo)))
+			if (detected != GoogleUtils.ConvertLanguage(languageTo))
 			{
 				result = response;
 				return;
@@ -63,11 +63,11 @@ namespace Translate
 			httpWebRequest.Timeout = networkSetting.Timeout;
 			postData = string.Format("q={0}", HttpUtility.UrlEncode(phrase));
 			bytes = Encoding.UTF8.GetBytes(postData);
-			httpWebRequest.ContentLength = (long)bytes.Length;
+			httpWebRequest.ContentLength = bytes.Length;
 			requestStream = httpWebRequest.GetRequestStream();
 			requestStream.Write(bytes, 0, bytes.Length);
 			requestStream.Close();
-			using (StreamReader reader = new StreamReader(((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream()))
+			using (StreamReader reader = new StreamReader(httpWebRequest.GetResponse().GetResponseStream()))
 			{
 				response = reader.ReadToEnd();
 			}
@@ -261,8 +261,7 @@ namespace Translate
 			languages.Add(Language.Vietnamese);
 			languages.Add(Language.Welsh);
 			languages.Add(Language.Yiddish);
-			char[] collection = new char[6] { ',', '.', ';', '\n', '!', '?' };
-			delimiters = new List<char>(collection);
+			delimiters = new List<char> { ',', '.', ';', '\n', '!', '?' };
 			delimiters.Sort();
 		}
 	}
